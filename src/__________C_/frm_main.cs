@@ -450,7 +450,7 @@ namespace 四国军棋布局编辑器_C_
                         File.Delete(selected_path);
                         // The node is removed only after the delete succeeds; failures are
                         // reported and leave the tree unchanged.
-                        treeView_jqllist.Nodes.Remove(treeView_jqllist.SelectedNode);
+                        treeView_jqllist.SelectedNode.Remove();
                     }
                     catch (Exception err)
                     {
@@ -467,7 +467,7 @@ namespace 四国军棋布局编辑器_C_
                         // Recursive delete: every file and subfolder under the node's path goes
                         // too.
                         Directory.Delete(selected_path, true);
-                        treeView_jqllist.Nodes.Remove(treeView_jqllist.SelectedNode);
+                        treeView_jqllist.SelectedNode.Remove();
                     }
                     catch (Exception err)
                     {
