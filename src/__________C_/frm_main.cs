@@ -139,7 +139,7 @@ namespace 四国军棋布局编辑器_C_
                 }
 
                 // 特定点
-                if (i == 26 || i == 28 || i == 32 || i == 36 || i == 18)
+                if (i == 26 || i == 28 || i == 32 || i == 36 || i == 38)
                 {
                     chess[i].Enabled = false;
                     chess[i].Image = null;
@@ -534,6 +534,11 @@ namespace 四国军棋布局编辑器_C_
                 Bitmap img = new Bitmap(layout_chess_panel.Width, layout_chess_panel.Height);
                 // The picture is drawn at the panel's own size, board background included.
                 layout_chess_panel.DrawToBitmap(img, new Rectangle(new Point(0, 0), img.Size));
+                // Mono's DrawToBitmap draws the panel alone, so the pieces are drawn cell by cell.
+                foreach (PictureBox cell in chess.Where(cell => cell.Visible))
+                {
+                    cell.DrawToBitmap(img, cell.Bounds);
+                }
                 img.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                 img.Dispose();
             }
