@@ -155,7 +155,7 @@ public sealed class DuplicateFinderForm : Form
                 return;
             }
             // 搜索该目录下所有布局文件
-            string[] files = Directory.GetFiles(path, "*.chs");
+            string[] files = Directory.GetFiles(path, "*.jql");
             for (int i = 0; i < files.Length; i++)
             {
                 // Files are appended in folder order, so a folder listed earlier in the settings
@@ -235,8 +235,8 @@ public sealed class DuplicateFinderForm : Form
         listView1.BeginUpdate();
         toolStripStatusLabel1.Text = "搜索布局文件中...";
         // The same stop-on-first-failure rule applies here: files after a failed delete are left
-        // on disk and in the list.
-        foreach (ListViewItem listViewItem in listView1.Items)
+        // on disk and in the list. A copy is walked, since the loop removes from the list.
+        foreach (ListViewItem listViewItem in new System.Collections.ArrayList(listView1.Items))
         {
             try
             {

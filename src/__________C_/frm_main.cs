@@ -673,7 +673,7 @@ namespace 四国军棋布局编辑器_C_
 
         private void 关于AToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frm_about frm = new frm_about();
+            AboutForm frm = new AboutForm();
             frm.ShowDialog();
         }
 
@@ -703,7 +703,7 @@ namespace 四国军棋布局编辑器_C_
 
         private void 扫描列表中重复的布局ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frm_checkup_repeat frm = new frm_checkup_repeat();
+            DuplicateFinderForm frm = new DuplicateFinderForm();
             frm.ShowDialog();
         }
     }
