@@ -172,6 +172,8 @@ namespace 四国军棋布局编辑器_C_.Tests
             cls_config.config["sound"] = "1";
             ui.click(chess[20]);
             Assert.True(get<Timer>("timer_select").Enabled);
+            ui.click(chess[30]);
+            Assert.Equal(13, (byte)chess[30].Tag);
         }
     }
 
