@@ -134,7 +134,7 @@ namespace 四国军棋布局编辑器_C_.Tests
                 Assert.Equal(2, cells(4).Count(i => i >= 25));
                 Assert.Equal(new[] { 3, 3, 3, 2, 2, 2, 2, 1, 1 }, Enumerable.Range(5, 9).Select(code => cells(code).Length));
             }
-            Assert.True(layouts.Distinct(new byte_array_comparer()).Count() > 1);
+            Assert.True(layouts.Select(data => string.Join(",", data)).Distinct().Count() > 1);
         }
 
         [Fact]
@@ -174,19 +174,6 @@ namespace 四国军棋布局编辑器_C_.Tests
             Assert.True(get<Timer>("timer_select").Enabled);
             ui.click(chess[30]);
             Assert.Equal(13, (byte)chess[30].Tag);
-        }
-    }
-
-    class byte_array_comparer : System.Collections.Generic.IEqualityComparer<byte[]>
-    {
-        public bool Equals(byte[] a, byte[] b)
-        {
-            return a.SequenceEqual(b);
-        }
-
-        public int GetHashCode(byte[] data)
-        {
-            return data.Sum(code => code);
         }
     }
 }
