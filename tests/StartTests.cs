@@ -78,6 +78,14 @@ namespace 四国军棋布局编辑器_C_.Tests
             Assert.True(get<ToolStripMenuItem>("窗口置顶CToolStripMenuItem").Checked);
             Assert.Same(cls_jql.chess_green, cls_jql.chess_color);
             Assert.Equal("1", cls_config.config["sound"]);
+
+            // 清空的目录列表也要记住：下次启动为空，显示两行提示
+            cls_config.dir_list.Clear();
+            close();
+            start();
+            Assert.Empty(cls_config.dir_list);
+            TreeView tree = get<TreeView>("treeView_jqllist");
+            Assert.Equal(new[] { "无法找到布局文件", "请到设置界面添加目录" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
         }
     }
 }

@@ -106,14 +106,10 @@ namespace 四国军棋布局编辑器_C_
 
             //保存自定义列表
             int list_count = cls_config.dir_list.Count;
-            // With an empty list nothing is written.
-            if (list_count > 0)
+            ini.Ini_Write("count", "num", list_count.ToString(), cls_config.path_dir_list_ini);
+            for (int i = 0; i < list_count; i++)
             {
-                ini.Ini_Write("count", "num", list_count.ToString(), cls_config.path_dir_list_ini);
-                for (int i = 0; i < list_count; i++)
-                {
-                    ini.Ini_Write("dir", i.ToString(), cls_config.dir_list[i], cls_config.path_dir_list_ini);
-                }
+                ini.Ini_Write("dir", i.ToString(), cls_config.dir_list[i], cls_config.path_dir_list_ini);
             }
         }
 
