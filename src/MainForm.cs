@@ -260,8 +260,17 @@ public sealed class MainForm : Form
         string[] dirs;
         TreeNode treeNode;
         DirectoryInfo directoryInfo = new DirectoryInfo(showFolder);
-        string[] FileStore = Directory.GetDirectories(showFolder);
-        dirs = Directory.GetFiles(showFolder, ResourceStrings.DecodeString(8263908));
+        string[] FileStore;
+        try
+        {
+            FileStore = Directory.GetDirectories(showFolder);
+            dirs = Directory.GetFiles(showFolder, ResourceStrings.DecodeString(8263908));
+        }
+        catch (UnauthorizedAccessException)
+        {
+            // A folder that cannot be read is skipped like one without layout files.
+            return;
+        }
         if (dirs.Length == 0)
         {
             return;
@@ -312,8 +321,16 @@ public sealed class MainForm : Form
         int i2;
         TreeNode treeNode;
         DirectoryInfo directoryInfo = new DirectoryInfo(showFolder);
-        var FileStore = Directory.GetDirectories(showFolder);
-        var dirs = Directory.GetFiles(showFolder, ResourceStrings.DecodeString(8263908));
+        string[] FileStore, dirs;
+        try
+        {
+            FileStore = Directory.GetDirectories(showFolder);
+            dirs = Directory.GetFiles(showFolder, ResourceStrings.DecodeString(8263908));
+        }
+        catch (UnauthorizedAccessException)
+        {
+            return;
+        }
         if (dirs.Length == 0)
         {
             return;

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +57,34 @@ namespace 四国军棋布局编辑器_C_.Tests
             Assert.Equal("b.jql", one.Nodes[0].Nodes[0].Text);
             Assert.Equal("2个文件夹", get<ToolStripStatusLabel>("label_count_dir").Text);
             Assert.Equal("3个文件", get<ToolStripStatusLabel>("label_count_file").Text);
+        }
+
+        [DllImport("libc")]
+        static extern int setfsuid(int fsuid);
+
+        [DllImport("libc")]
+        static extern int chmod(string path, int mode);
+
+        [Fact]
+        public void a_subfolder_that_cannot_be_read_is_left_out_of_the_tree()
+        {
+            write("one/a.jql", layout());
+            string locked = Path.GetDirectoryName(write("one/locked/b.jql", layout()));
+            cls_config.dir_list.Add(Path.Combine(dir, "one"));
+            start();
+            // 以 nobody 的权限刷新（root 不受目录权限限制）；文件系统 uid 只作用于本线程
+            chmod(locked, 0);
+            setfsuid(65534);
+            try
+            {
+                get<Button>("btn_again").PerformClick();
+            }
+            finally
+            {
+                setfsuid(0);
+                chmod(locked, Convert.ToInt32("755", 8));
+            }
+            Assert.Equal(new[] { "a.jql" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(node => node.Text));
         }
 
         [Fact]

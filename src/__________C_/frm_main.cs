@@ -257,8 +257,17 @@ namespace 四国军棋布局编辑器_C_
                 return;
 
             DirectoryInfo dir_info = new DirectoryInfo(path);
-            string[] list_dir = Directory.GetDirectories(path);
-            string[] list_jql = Directory.GetFiles(path, "*.jql");
+            string[] list_dir, list_jql;
+            try
+            {
+                list_dir = Directory.GetDirectories(path);
+                list_jql = Directory.GetFiles(path, "*.jql");
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // 无权读取的文件夹与没有布局的文件夹一样跳过
+                return;
+            }
 
             // A folder with no .jql directly inside is skipped together with all its subfolders.
             if (0 == list_jql.Length)
@@ -303,8 +312,17 @@ namespace 四国军棋布局编辑器_C_
                 return;
 
             DirectoryInfo dir_info = new DirectoryInfo(path);
-            string[] list_dir = Directory.GetDirectories(path);
-            string[] list_jql = Directory.GetFiles(path, "*.jql");
+            string[] list_dir, list_jql;
+            try
+            {
+                list_dir = Directory.GetDirectories(path);
+                list_jql = Directory.GetFiles(path, "*.jql");
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // 无权读取的文件夹与没有布局的文件夹一样跳过
+                return;
+            }
 
             if (0 == list_jql.Length)
                 return;
