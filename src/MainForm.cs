@@ -525,10 +525,11 @@ public sealed class MainForm : Form
         SaveImageDialog1.Filter = ResourceStrings.DecodeString(8262962);
         if (SaveImageDialog1.ShowDialog() == DialogResult.OK)
         {
-            Bitmap bitmap = new Bitmap(Panel1.Width, Panel1.Height);
-            Panel1.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), bitmap.Size));
-            bitmap.Save(SaveImageDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
-            bitmap.Dispose();
+            using (Bitmap bitmap = new Bitmap(Panel1.Width, Panel1.Height))
+            {
+                Panel1.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), bitmap.Size));
+                bitmap.Save(SaveImageDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
         }
     }
 

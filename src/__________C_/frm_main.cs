@@ -553,7 +553,14 @@ namespace 四国军棋布局编辑器_C_
                 {
                     cell.DrawToBitmap(img, cell.Bounds);
                 }
-                img.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                try
+                {
+                    img.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                }
+                catch (Exception err)
+                {
+                    MessageBox.Show(err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
                 img.Dispose();
             }
         }
