@@ -587,6 +587,7 @@ public sealed class MainForm : Form
     {
         MainForm2 mainForm2 = new MainForm2();
         mainForm2.ShowDialog();
+        mainForm2.Dispose();
     }
 
     private void tsSetting_TopMost_Click(object sender, EventArgs e)
@@ -622,6 +623,7 @@ public sealed class MainForm : Form
     {
         AboutForm aboutForm = new AboutForm();
         aboutForm.ShowDialog();
+        aboutForm.Dispose();
     }
 
     /// <summary>
@@ -656,6 +658,7 @@ public sealed class MainForm : Form
     {
         DuplicateFinderForm duplicateFinderForm = new DuplicateFinderForm();
         duplicateFinderForm.ShowDialog();
+        duplicateFinderForm.Dispose();
     }
     protected override void Dispose(bool disposing)
     {

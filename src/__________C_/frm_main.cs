@@ -642,6 +642,7 @@ namespace 四国军棋布局编辑器_C_
         {
             frm_setting frm = new frm_setting();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void 窗口置顶CToolStripMenuItem_Click(object sender, EventArgs e)
@@ -696,6 +697,7 @@ namespace 四国军棋布局编辑器_C_
         {
             AboutForm frm = new AboutForm();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void 刷新列表ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -726,6 +728,7 @@ namespace 四国军棋布局编辑器_C_
         {
             DuplicateFinderForm frm = new DuplicateFinderForm();
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }
