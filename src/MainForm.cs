@@ -112,10 +112,13 @@ public sealed class MainForm : Form
         if (File.Exists(AppSettings.settingsFile) == true)
         {
             // Only keys already present in options are read from the settings file, so unknown
-            // keys in the file are ignored. This parse is not inside a try block.
+            // keys in the file are ignored. A missing or non-numeric value keeps the default.
             foreach (string key in AppSettings.options.Keys.ToArray())
             {
-                AppSettings.options[key] = int.Parse(IniFile.ReadValue(ResourceStrings.DecodeString(8263285), key, AppSettings.settingsFile));
+                if (int.TryParse(IniFile.ReadValue(ResourceStrings.DecodeString(8263285), key, AppSettings.settingsFile), out int value))
+                {
+                    AppSettings.options[key] = value;
+                }
             }
         }
         if (AppSettings.options[ResourceStrings.DecodeString(8264903)] == 1)
