@@ -7,9 +7,8 @@ using System.Text;
 using System.Windows.Forms;
 
 /// <summary>
-/// Finds layout files whose bytes, read as text in the system default encoding, equal those of a
-/// file met earlier in the scan; only the later copies are listed, so the first copy of each layout
-/// is never offered for deletion.
+/// Finds layout files whose bytes equal those of a file met earlier in the scan; only the later
+/// copies are listed, so the first copy of each layout is never offered for deletion.
 /// </summary>
 public sealed class DuplicateFinderForm : Form
 {
@@ -98,15 +97,15 @@ public sealed class DuplicateFinderForm : Form
                 }
                 if (!File.Exists(this._gamePositionFileList[j]))
                 {
-                    // The first listed file that no longer exists ends the comparison pass, and
-                    // every later file goes unchecked.
-                    break;
+                    // A listed file that no longer exists is passed over; the later files are
+                    // still checked.
+                    continue;
                 }
                 FileInfo fileInfo = new FileInfo(this._gamePositionFileList[j]);
                 // Whole contents are compared, not lengths or names: two files of equal length but
                 // different bytes stay distinct, and the first file read keeps its place as the
                 // original.
-                string @string = Encoding.Default.GetString(File.ReadAllBytes(this._gamePositionFileList[j]));
+                string @string = Convert.ToBase64String(File.ReadAllBytes(this._gamePositionFileList[j]));
                 // Contains is a linear search, so comparing n files costs on the order of n
                 // squared string comparisons.
                 if (this._gamePositionList.Contains(@string))
@@ -201,8 +200,8 @@ public sealed class DuplicateFinderForm : Form
     {
         listView1.BeginUpdate();
         toolStripStatusLabel1.Text = "搜索布局文件中...";
-        // A single failed delete stops the loop, so the checked items after it keep their files
-        // and stay listed.
+        // A failed delete is shown and its item stays listed; the checked items after it are
+        // still deleted.
         foreach (ListViewItem listViewItem in listView1.CheckedItems)
         {
             try
@@ -211,9 +210,9 @@ public sealed class DuplicateFinderForm : Form
                 listView1.Items.Remove(listViewItem);
                 continue;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                break;
+                MessageBox.Show(ex.Message, "Thread Exception", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
         toolStripStatusLabel1.Text = "删除操作结束";
@@ -234,8 +233,8 @@ public sealed class DuplicateFinderForm : Form
         }
         listView1.BeginUpdate();
         toolStripStatusLabel1.Text = "搜索布局文件中...";
-        // The same stop-on-first-failure rule applies here: files after a failed delete are left
-        // on disk and in the list. A copy is walked, since the loop removes from the list.
+        // The same rule applies here: a failed delete is shown and the loop goes on. A copy is
+        // walked, since the loop removes from the list.
         foreach (ListViewItem listViewItem in new System.Collections.ArrayList(listView1.Items))
         {
             try
@@ -244,9 +243,9 @@ public sealed class DuplicateFinderForm : Form
                 listView1.Items.Remove(listViewItem);
                 continue;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                break;
+                MessageBox.Show(ex.Message, "Thread Exception", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
         toolStripStatusLabel1.Text = "删除操作结束";
