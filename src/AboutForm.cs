@@ -28,10 +28,8 @@ public sealed class AboutForm : Form
         this.InitializeComponent();
         // Set after InitializeComponent so the designer setup does not overwrite it.
         Icon = Resources2.GetAppIcon();
-        if (AppSettings.options[ResourceStrings.DecodeString(8264903)] == 1)
-        {
-            TopMost = true;
-        }
+        // InitializeComponent sets TopMost; the keep-on-top option decides it here.
+        TopMost = AppSettings.options[ResourceStrings.DecodeString(8264903)] == 1;
     }
 
     /// <summary>
