@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
 
 /// <summary>
@@ -208,7 +207,6 @@ public sealed class DuplicateFinderForm : Form
             {
                 File.Delete(listViewItem.SubItems[1].Text);
                 listView1.Items.Remove(listViewItem);
-                continue;
             }
             catch (Exception ex)
             {
@@ -241,7 +239,6 @@ public sealed class DuplicateFinderForm : Form
             {
                 File.Delete(listViewItem.SubItems[1].Text);
                 listView1.Items.Remove(listViewItem);
-                continue;
             }
             catch (Exception ex)
             {

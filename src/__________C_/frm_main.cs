@@ -320,7 +320,6 @@ namespace 四国军棋布局编辑器_C_
             }
             catch (UnauthorizedAccessException)
             {
-                // 无权读取的文件夹与没有布局的文件夹一样跳过
                 return;
             }
 
